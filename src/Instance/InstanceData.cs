@@ -9,6 +9,6 @@ namespace Evvinor.MessageBroker.Primitives.Model.Instance
     public struct InstanceData
     {
         [JsonProperty(PropertyName = "instance")]
-        public InstanceDetail Instance { get; set; }
+        public Instance Instance { get; set; }
     }
 }
