@@ -29,8 +29,8 @@ public class ModelTests
     [Fact]
     public void InstanceReloadMapsEachKeyAndLeavesMissingNull()
     {
-        var r = JsonConvert.DeserializeObject<InstanceReload>("{\"instance\":\"a\",\"state\":\"open\"}");
-        Assert.Equal(("a", "open"), (r.Instance, r.State));
-        Assert.Null(r.StatusReason);
+        var r = JsonConvert.DeserializeObject<InstanceReload>("{\"instance\":\"a\",\"state\":\"close\",\"statusReason\":\"gone\"}");
+        Assert.Equal(("a", "close", "gone"), (r.Instance, r.State, r.StatusReason));
+        Assert.Null(JsonConvert.DeserializeObject<InstanceReload>("{\"state\":\"open\"}").StatusReason);
     }
 }
